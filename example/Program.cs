@@ -5,7 +5,7 @@ class Program
 {
     static void Main(string[] args)
     {
-        var e = new EmailInfo { Name = args[0], sendTo = args[1], Subject = args[2], Comment = args[3] };
-        Console.WriteLine("From: " + e.Name + "\nTo: " + e.sendTo + "\nSubject: " + e.Subject + "\n\n" + e.Comment);
+        var email = new EmailInfo { Name = args[0], sendTo = args[1], Subject = args[2], Comment = args[3] };
+        Console.WriteLine("From: " + email.Name + "\nTo: " + email.sendTo + "\nSubject: " + email.Subject + "\n\n" + email.Comment);
     }
 }

@@ -6,7 +6,7 @@ public class EmailInfoTests
     [Fact]
     public void EachPropertyKeepsItsOwnValue()
     {
-        var e = new EmailInfo { fromAddress = "a", sendFrom = "b", fromPassword = "c", Subject = "d", Comment = "e", sendTo = "f", Name = "g" };
-        Assert.Equal("abcdefg", e.fromAddress + e.sendFrom + e.fromPassword + e.Subject + e.Comment + e.sendTo + e.Name);
+        var email = new EmailInfo { fromAddress = "a", sendFrom = "b", fromPassword = "c", Subject = "d", Comment = "e", sendTo = "f", Name = "g" };
+        Assert.Equal("abcdefg", email.fromAddress + email.sendFrom + email.fromPassword + email.Subject + email.Comment + email.sendTo + email.Name);
     }
 }
